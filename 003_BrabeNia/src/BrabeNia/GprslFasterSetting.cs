@@ -1,0 +1,8 @@
+using Microsoft.Win32;
+
+namespace BrabeNia
+{
+    class GprslFasterSetting:FasterSetting
+    {
+    }
+}
