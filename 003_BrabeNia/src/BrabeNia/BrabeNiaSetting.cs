@@ -20,7 +20,7 @@ namespace BrabeNia
 
             else
             {
-                this.NetType = NetworkType.ADSL;
+                this.NetType = NetworkType.Adsl;
                 this.Boosted = false;
                 this.Save();
             }

@@ -35,7 +35,7 @@ namespace BrabeNia
                 case NetworkType.Cable:
                     fasterSetting = new CableFasterSetting();
                     break;
-                case NetworkType.ADSL:
+                case NetworkType.Adsl:
                     fasterSetting = new AdslFasterSetting();
                     break;
                 default:

@@ -8,6 +8,12 @@ namespace BrabeNiaLibrary
     {
         public static String _LOG_FILE_NAME = Application.StartupPath +"\\logfile.txt"; 
 
+        // Logs a message that is not an error.
+        public static void Log(string msg)
+        {
+            Log(msg, false);
+        }
+
         // Appends a timestamped message to the log file
         public static void Log(string msg, bool isError)
         {

@@ -2,7 +2,7 @@ using Microsoft.Win32;
 
 namespace BrabeNia
 {
-    class GprslFasterSetting:FasterSetting
+    class AdslFasterSetting:FasterSetting
     {
     }
 }
