@@ -48,7 +48,7 @@ namespace BrabeNia
         {
             BrabeNiaLibrary.BrabeNiaLogging.Log("Start ie speed test.", false);
             MessageBox.Show(Properties.Resources.BeforeWebTest, "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            ShowWebSpeedTest(BrowserType.ie);
+            ShowWebSpeedTest(BrowserType.Internet);
             SetApplyOriginalButton(true);
         }
 
@@ -56,7 +56,7 @@ namespace BrabeNia
         {
             BrabeNiaLibrary.BrabeNiaLogging.Log("Start firefox speed test.", false);
             MessageBox.Show(Properties.Resources.BeforeWebTest, "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            ShowWebSpeedTest(BrowserType.firefox);
+            ShowWebSpeedTest(BrowserType.Gecko);
             SetApplyOriginalButton(true);
         }
 
@@ -297,7 +297,7 @@ namespace BrabeNia
 
         public void ShowDataSpeedTest()
         {
-            formDataSpeedTests formDataSpeedTest = new formDataSpeedTests();
+            formSpeedTestData formDataSpeedTest = new formSpeedTestData();
             formDataSpeedTest.ShowDialog(this);
         }
 
