@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using BrabeNia;
 using Microsoft.Win32;
@@ -17,6 +18,7 @@ namespace BrabeNia.Tests
     {
         public static readonly string TrialFile = Application.CommonAppDataPath + "9DF5001A-319C-4c60-9D58-6D29EC9EA0A0";
         static readonly string[] ProgramFiles = { "config.xml", "SystemOriginalSetting.xml", "speedhistory.xml", "logfile.txt" };
+        static readonly string[] InstallFiles = { "logo-16.ico", "logo-gray.ico" };
 
         static Sandbox()
         {
@@ -36,13 +38,15 @@ namespace BrabeNia.Tests
                     root.DeleteSubKeyTree(name);
 
             DeleteFiles();
+            foreach (string name in InstallFiles)
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), Beside(name), true);
             RegistryHelper.ownerRegKey = null;
             RegistryHelper.ownerName = null;
         }
 
         static void DeleteFiles()
         {
-            foreach (string name in ProgramFiles)
+            foreach (string name in ProgramFiles.Concat(InstallFiles))
                 File.Delete(Beside(name));
             File.Delete(TrialFile);
         }
