@@ -7,10 +7,6 @@ namespace BrabeNia.Tests
 {
     public class NetworkSettingTests
     {
-        const string InternetSettings = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
-        const string IeMain = @"Software\Microsoft\Internet Explorer\Main";
-        const string Tcpip = @"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters";
-
         public NetworkSettingTests()
         {
             Sandbox.Reset();
@@ -19,31 +15,31 @@ namespace BrabeNia.Tests
         [Fact]
         public void BoostWritesTheTypesValuesAndOriginalWindowsPutsBackWhatWasThere()
         {
-            Sandbox.Set(Registry.CurrentUser, IeMain, "Window Title", "Original title");
-            Sandbox.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 4);
-            Sandbox.Set(Registry.LocalMachine, Tcpip, "DefaultTTL", 0x80);
+            Sandbox.Set(Registry.CurrentUser, Sandbox.IeMain, "Window Title", "Original title");
+            Sandbox.Set(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer", 4);
+            Sandbox.Set(Registry.LocalMachine, Sandbox.Tcpip, "DefaultTTL", 0x80);
             FasterSetting setting = FasterSetting.Create(NetworkType.LAN);
             setting.SaveFileRegistry();
 
             setting.SpeedBoost();
 
-            Assert.Equal(">>>BrabeNia Enable<<<", Sandbox.Get(Registry.CurrentUser, IeMain, "Window Title"));
-            Assert.Equal(">>>BrabeNia Enable<<<", Sandbox.Get(Registry.Users, @".DEFAULT\" + InternetSettings, "Window Title"));
-            Assert.Equal(0x20, Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"));
-            Assert.Equal(0x20, Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPer1_0Server"));
-            Assert.Equal(0x40, Sandbox.Get(Registry.LocalMachine, Tcpip, "DefaultTTL"));
-            Assert.Equal(0xFAF0, Sandbox.Get(Registry.LocalMachine, Tcpip, "TcpWindowSize"));
-            Assert.Equal(0xFAF0, Sandbox.Get(Registry.LocalMachine, Tcpip, "GlobalMaxTcpWindowSize"));
-            Assert.Equal(1, Sandbox.Get(Registry.LocalMachine, Tcpip, "SackOpts"));
+            Assert.Equal(">>>BrabeNia Enable<<<", Sandbox.Get(Registry.CurrentUser, Sandbox.IeMain, "Window Title"));
+            Assert.Equal(">>>BrabeNia Enable<<<", Sandbox.Get(Registry.Users, @".DEFAULT\" + Sandbox.InternetSettings, "Window Title"));
+            Assert.Equal(0x20, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer"));
+            Assert.Equal(0x20, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPer1_0Server"));
+            Assert.Equal(0x40, Sandbox.Get(Registry.LocalMachine, Sandbox.Tcpip, "DefaultTTL"));
+            Assert.Equal(0xFAF0, Sandbox.Get(Registry.LocalMachine, Sandbox.Tcpip, "TcpWindowSize"));
+            Assert.Equal(0xFAF0, Sandbox.Get(Registry.LocalMachine, Sandbox.Tcpip, "GlobalMaxTcpWindowSize"));
+            Assert.Equal(1, Sandbox.Get(Registry.LocalMachine, Sandbox.Tcpip, "SackOpts"));
 
             FasterSetting.Create(NetworkType.LAN).OriginalWindows();
 
-            Assert.Equal("Original title", Sandbox.Get(Registry.CurrentUser, IeMain, "Window Title"));
-            Assert.Equal(4, Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"));
-            Assert.Equal(0x80, Sandbox.Get(Registry.LocalMachine, Tcpip, "DefaultTTL"));
-            Assert.Null(Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPer1_0Server"));
-            Assert.Null(Sandbox.Get(Registry.LocalMachine, Tcpip, "TcpWindowSize"));
-            Assert.Null(Sandbox.Get(Registry.Users, @".DEFAULT\" + InternetSettings, "Window Title"));
+            Assert.Equal("Original title", Sandbox.Get(Registry.CurrentUser, Sandbox.IeMain, "Window Title"));
+            Assert.Equal(4, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer"));
+            Assert.Equal(0x80, Sandbox.Get(Registry.LocalMachine, Sandbox.Tcpip, "DefaultTTL"));
+            Assert.Null(Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPer1_0Server"));
+            Assert.Null(Sandbox.Get(Registry.LocalMachine, Sandbox.Tcpip, "TcpWindowSize"));
+            Assert.Null(Sandbox.Get(Registry.Users, @".DEFAULT\" + Sandbox.InternetSettings, "Window Title"));
         }
 
         [Theory]

@@ -11,9 +11,6 @@ namespace BrabeNia.Tests
 {
     public class ProgramTests
     {
-        const string InternetSettings = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
-        const string IeMain = @"Software\Microsoft\Internet Explorer\Main";
-
         public ProgramTests()
         {
             Sandbox.Reset();
@@ -49,16 +46,16 @@ namespace BrabeNia.Tests
         [Fact]
         public void AFirstStartSavesTheOriginalSettingsAndALaterStartKeepsThem()
         {
-            Sandbox.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 4);
+            Sandbox.Set(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer", 4);
 
             StartWithTrial();
             byte[] saved = File.ReadAllBytes(Sandbox.Beside("SystemOriginalSetting.xml"));
-            Sandbox.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 9);
+            Sandbox.Set(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer", 9);
             StartWithTrial();
 
             Assert.Equal(saved, File.ReadAllBytes(Sandbox.Beside("SystemOriginalSetting.xml")));
             FasterSetting.Create(NetworkType.Adsl).OriginalWindows();
-            Assert.Equal(4, Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"));
+            Assert.Equal(4, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer"));
             Assert.Contains("Application auto exit.", File.ReadAllText(Sandbox.Beside("logfile.txt")));
         }
 
@@ -103,7 +100,7 @@ namespace BrabeNia.Tests
         [Fact]
         public void ApplyBoostWritesTheTypesValuesAndOriginalPutsThemBack()
         {
-            Sandbox.Set(Registry.CurrentUser, IeMain, "Window Title", "Original title");
+            Sandbox.Set(Registry.CurrentUser, Sandbox.IeMain, "Window Title", "Original title");
             FasterSetting.Create(new BrabeNiaSetting().NetType).SaveFileRegistry();
             formStart start = Show(new formStart(true));
             formMain main = Application.OpenForms.OfType<formMain>().Single();
@@ -112,13 +109,13 @@ namespace BrabeNia.Tests
             Ui.Answering(form => { if (form is formRestart) { restartPrompted = true; form.Close(); } }, () =>
             {
                 Ui.Click(Ui.Find<PictureBox>(main, "pictureBoxApplyBoost"));
-                Assert.Equal(">>>BrabeNia Enable<<<", Sandbox.Get(Registry.CurrentUser, IeMain, "Window Title"));
+                Assert.Equal(">>>BrabeNia Enable<<<", Sandbox.Get(Registry.CurrentUser, Sandbox.IeMain, "Window Title"));
                 Assert.True(new BrabeNiaSetting().Boosted);
                 Ui.PumpUntil(() => restartPrompted);
                 Assert.True(restartPrompted);
 
                 Ui.Click(Ui.Find<PictureBox>(main, "pictureBoxOriginalWindows"));
-                Assert.Equal("Original title", Sandbox.Get(Registry.CurrentUser, IeMain, "Window Title"));
+                Assert.Equal("Original title", Sandbox.Get(Registry.CurrentUser, Sandbox.IeMain, "Window Title"));
                 Assert.False(new BrabeNiaSetting().Boosted);
             });
             start.Close();

@@ -8,8 +8,6 @@ namespace BrabeNia.Tests
 {
     public class UninstallerTests
     {
-        const string InternetSettings = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
-
         public UninstallerTests()
         {
             Sandbox.Reset();
@@ -18,14 +16,14 @@ namespace BrabeNia.Tests
         [Fact]
         public void TheUninstallerPutsTheSavedOriginalsBack()
         {
-            Sandbox.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 2);
+            Sandbox.Set(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer", 2);
             BrabeNiaSetting setting = new BrabeNiaSetting();
             setting.NetType = NetworkType.Cable;
             setting.Save();
             FasterSetting boost = FasterSetting.Create(setting.NetType);
             boost.SaveFileRegistry();
             boost.SpeedBoost();
-            Assert.Equal(0x14, Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"));
+            Assert.Equal(0x14, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer"));
 
             MethodInfo main = Type.GetType("BrabeNiaUninst.Program, BrabeNiaUninst").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
             try
@@ -37,8 +35,8 @@ namespace BrabeNia.Tests
                 // Its last step opens the feedback page, which Mono cannot open here.
             }
 
-            Assert.Equal(2, Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"));
-            Assert.Null(Sandbox.Get(Registry.CurrentUser, InternetSettings, "MaxConnectionsPer1_0Server"));
+            Assert.Equal(2, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer"));
+            Assert.Null(Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPer1_0Server"));
         }
     }
 }
