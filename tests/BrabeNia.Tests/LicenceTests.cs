@@ -6,13 +6,8 @@ using Xunit;
 
 namespace BrabeNia.Tests
 {
-    public class LicenceTests
+    public class LicenceTests : SandboxedTest
     {
-        public LicenceTests()
-        {
-            Sandbox.Reset();
-        }
-
         [Fact]
         public void AWrongOrEmptyKeyIsRefusedAndStaysRefusedWhenReadBack()
         {

@@ -5,13 +5,8 @@ using Xunit;
 
 namespace BrabeNia.Tests
 {
-    public class NetworkSettingTests
+    public class NetworkSettingTests : SandboxedTest
     {
-        public NetworkSettingTests()
-        {
-            Sandbox.Reset();
-        }
-
         [Fact]
         public void BoostWritesTheTypesValuesAndOriginalWindowsPutsBackWhatWasThere()
         {

@@ -9,13 +9,8 @@ using Xunit;
 
 namespace BrabeNia.Tests
 {
-    public class ProgramTests
+    public class ProgramTests : SandboxedTest
     {
-        public ProgramTests()
-        {
-            Sandbox.Reset();
-        }
-
         /// <summary>
         /// Starts BrabeNia as a user does: Trial in the licence dialog, then closes the program once
         /// its main window shows.

@@ -23,12 +23,6 @@ namespace BrabeNia.Tests
         static readonly string[] ProgramFiles = { "config.xml", "SystemOriginalSetting.xml", "speedhistory.xml", "logfile.txt" };
         static readonly string[] InstallFiles = { "logo-16.ico", "logo-gray.ico" };
 
-        static Sandbox()
-        {
-            // The test host is not this program's install folder: leave nothing there.
-            AppDomain.CurrentDomain.ProcessExit += delegate { DeleteFiles(); };
-        }
-
         public static void Reset()
         {
             // Never empty the machine's registry: test.runsettings must have given the host its own.
@@ -47,7 +41,7 @@ namespace BrabeNia.Tests
             RegistryHelper.ownerName = null;
         }
 
-        static void DeleteFiles()
+        public static void DeleteFiles()
         {
             foreach (string name in ProgramFiles.Concat(InstallFiles))
                 File.Delete(Beside(name));
@@ -69,6 +63,23 @@ namespace BrabeNia.Tests
         {
             using (RegistryKey key = root.OpenSubKey(path))
                 return key == null ? null : key.GetValue(name);
+        }
+    }
+
+    /// <summary>
+    /// A test that starts from a first run, and leaves nothing beside the test host, which is not
+    /// this program's install folder.
+    /// </summary>
+    public abstract class SandboxedTest : IDisposable
+    {
+        protected SandboxedTest()
+        {
+            Sandbox.Reset();
+        }
+
+        public void Dispose()
+        {
+            Sandbox.DeleteFiles();
         }
     }
 }

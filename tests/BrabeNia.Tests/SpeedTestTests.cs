@@ -12,13 +12,8 @@ using Xunit;
 
 namespace BrabeNia.Tests
 {
-    public class SpeedTestTests
+    public class SpeedTestTests : SandboxedTest
     {
-        public SpeedTestTests()
-        {
-            Sandbox.Reset();
-        }
-
         /// <summary>
         /// Opens the web speed test from formMain's IE speed test picture, with the address typed in,
         /// and clicks the test picture; message boxes are answered OK, the boost question No.

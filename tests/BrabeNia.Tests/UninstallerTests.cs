@@ -6,13 +6,8 @@ using Xunit;
 
 namespace BrabeNia.Tests
 {
-    public class UninstallerTests
+    public class UninstallerTests : SandboxedTest
     {
-        public UninstallerTests()
-        {
-            Sandbox.Reset();
-        }
-
         [Fact]
         public void TheUninstallerPutsTheSavedOriginalsBack()
         {
