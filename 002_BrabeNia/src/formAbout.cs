@@ -18,7 +18,6 @@ namespace BrabeNia
             labelProduct.Size = new Size(320, 20);
 
             Label labelRegistration = new Label();
-            labelRegistration.Name = "labelRegistration";
             if (RegistryHelper.CheckForValidRegKey())
                 labelRegistration.Text = Resources.registedVersion + " " + RegistryHelper.ownerName;
             else
