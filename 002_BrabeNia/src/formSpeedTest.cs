@@ -207,18 +207,19 @@ namespace BrabeNia
             stopProgress = new Random().Next(50, 95);
             deleteTemporaryFiles = false;
 
-            if (currentBrowserType == BrowserType.Internet)
-                ((WebBrowser)this.browserControl).Navigate(this.txtAddress.Text);
             // Navigation runs on a worker thread, so starting the timer and resetting the bar is
             // marshalled onto the UI thread through Invoke.
             this.Invoke(new start(this.StartTime));
 
             this.pictureStop.Enabled = true;
-            // The clock starts only after Navigate has been issued and the timer started, so that
-            // setup time is not counted.
+            // The clock starts once the timer is started and just before Navigate is issued, so a
+            // page that completes at once is still timed from its own start.
             beginTime = DateTime.Now;
 
             BrabeNiaLogging.Log(String.Format("Site:{0},start time:{1}", this.txtAddress.Text, beginTime));
+
+            if (currentBrowserType == BrowserType.Internet)
+                ((WebBrowser)this.browserControl).Navigate(this.txtAddress.Text);
         }
 
         private void StartTime()

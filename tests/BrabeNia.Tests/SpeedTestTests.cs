@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -16,30 +17,47 @@ namespace BrabeNia.Tests
     {
         /// <summary>
         /// Opens the web speed test from formMain's IE speed test picture, with the address typed in,
-        /// and clicks the test picture; message boxes are answered OK, the boost question No.
+        /// and clicks the test picture, again in the same window for each further run; message boxes
+        /// are answered OK, the boost question Yes until the last run, then No. Returns how long each
+        /// run took, from its click to its boost question.
         /// </summary>
-        static void RunWebSpeedTest(string address)
+        static List<TimeSpan> RunWebSpeedTest(string address, int runs)
         {
             formStart start = new formStart(true);
             start.Show();
             formMain main = Application.OpenForms.OfType<formMain>().Single();
+            List<TimeSpan> took = new List<TimeSpan>();
+            DateTime clicked = DateTime.MinValue;
+            Form test = null;
+            MethodInvoker run = delegate
+            {
+                clicked = DateTime.Now;
+                Ui.Click(Ui.Find<PictureBox>(test, "btnWebSpeedTest"));
+            };
             Ui.Answering(form =>
             {
                 if (form is formSpeedTest)
                 {
+                    test = form;
                     Ui.Find<TextBox>(form, "txtAddress").Text = address;
-                    Ui.Click(Ui.Find<PictureBox>(form, "btnWebSpeedTest"));
+                    run();
                 }
                 else if (Ui.IsMessageBox(form))
                 {
-                    Button no = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "No");
-                    if (no != null)
-                        no.PerformClick();
-                    else
+                    Button answer = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == (took.Count + 1 < runs ? "Yes" : "No"));
+                    if (answer == null)
+                    {
                         form.Close();
+                        return;
+                    }
+                    took.Add(DateTime.Now - clicked);
+                    if (took.Count < runs)
+                        form.FormClosed += delegate { test.BeginInvoke(run); };
+                    answer.PerformClick();
                 }
             }, () => Ui.Click(Ui.Find<PictureBox>(main, "pictureBoxIESpeedTest")));
             start.Close();
+            return took;
         }
 
         [Fact]
@@ -49,27 +67,36 @@ namespace BrabeNia.Tests
             free.Start();
             string address = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/speedtest20.htm";
             free.Stop();
+            List<TimeSpan> took;
             using (HttpListener server = new HttpListener())
             {
                 server.Prefixes.Add(address.Replace("speedtest20.htm", ""));
                 server.Start();
                 Thread serving = new Thread(delegate ()
                 {
-                    HttpListenerContext request = server.GetContext();
-                    byte[] page = Encoding.ASCII.GetBytes("<html><body>" + new string('x', 20000) + "</body></html>");
-                    request.Response.OutputStream.Write(page, 0, page.Length);
-                    request.Response.Close();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        HttpListenerContext request = server.GetContext();
+                        byte[] page = Encoding.ASCII.GetBytes("<html><body>" + new string('x', 20000) + "</body></html>");
+                        request.Response.OutputStream.Write(page, 0, page.Length);
+                        request.Response.Close();
+                    }
                 });
                 serving.Start();
 
-                RunWebSpeedTest(address);
+                took = RunWebSpeedTest(address, 2);
                 serving.Join(TimeSpan.FromSeconds(5));
             }
 
-            DataRow row = SpeedTestDataHistory.ShowSpeedHistory().Rows.Cast<DataRow>().Single();
-            Assert.Equal(address, row["Site"]);
-            Assert.Equal(new BrabeNiaSetting().Boosted, row["Boosted"]);
-            Assert.InRange((double)row["Speed"], 0.0, 20.0);
+            DataRow[] rows = SpeedTestDataHistory.ShowSpeedHistory().Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(2, rows.Length);
+            for (int i = 0; i < rows.Length; i++)
+            {
+                Assert.Equal(address, rows[i]["Site"]);
+                Assert.Equal(new BrabeNiaSetting().Boosted, rows[i]["Boosted"]);
+                // Each run is timed from its own start: never before it, never longer than it took.
+                Assert.InRange((double)rows[i]["Speed"], 0.0, took[i].TotalSeconds);
+            }
             Assert.Contains("IE web test end.", File.ReadAllText(Sandbox.Beside("logfile.txt")));
             Assert.Empty(Application.OpenForms.OfType<formWaiting>());
         }
