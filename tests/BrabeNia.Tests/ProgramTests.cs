@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BrabeNia;
 using Microsoft.Win32;
@@ -52,6 +54,44 @@ namespace BrabeNia.Tests
             FasterSetting.Create(NetworkType.Adsl).OriginalWindows();
             Assert.Equal(4, Sandbox.Get(Registry.CurrentUser, Sandbox.InternetSettings, "MaxConnectionsPerServer"));
             Assert.Contains("Application auto exit.", File.ReadAllText(Sandbox.Beside("logfile.txt")));
+        }
+
+        [Fact]
+        public void ASecondCopyQuitsWhileTheFirstRunsAndLogsNothing()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "BrabeNia.Tests", "install");
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            string log = Path.Combine(folder, "logfile.txt");
+            Func<int> starts = () =>
+            {
+                if (!File.Exists(log))
+                    return 0;
+                using (StreamReader reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    return Regex.Matches(reader.ReadToEnd(), "Application start").Count;
+            };
+
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, "BrabeNia.exe") + "\"") { UseShellExecute = false };
+            Process first = Process.Start(start);
+            Process second = null;
+            try
+            {
+                Ui.PumpUntil(() => starts() == 1);
+                second = Process.Start(start);
+                // A copy that passes the check logs its start within a second or two; a refused one
+                // waits at its message.
+                second.WaitForExit(10000);
+                Assert.Equal(1, starts());
+            }
+            finally
+            {
+                first.Kill();
+                if (second != null && !second.HasExited)
+                    second.Kill();
+            }
         }
 
         [Fact]

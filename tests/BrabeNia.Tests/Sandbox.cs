@@ -20,7 +20,7 @@ namespace BrabeNia.Tests
         public const string IeMain = @"Software\Microsoft\Internet Explorer\Main";
         public const string Tcpip = @"SYSTEM\CurrentControlSet\Services\Tcpip\Parameters";
         public static readonly string TrialFile = Application.CommonAppDataPath + "9DF5001A-319C-4c60-9D58-6D29EC9EA0A0";
-        static readonly string[] ProgramFiles = { "config.xml", "SystemOriginalSetting.xml", "speedhistory.xml", "logfile.txt" };
+        static readonly string[] ProgramFiles = { "config.xml", "SystemOriginalSetting.xml", "speedhistory.xml", "logfile.txt", "BrabeNia.lock" };
         static readonly string[] InstallFiles = { "logo-16.ico", "logo-gray.ico" };
 
         public static void Reset()
