@@ -91,11 +91,11 @@ namespace BrabeNia
 
             // Save file
             XmlSerializer xs = new XmlSerializer(typeof(FasterEntityCollection));
-            FileStream fs=new FileStream(this.SystemOriginalSettingFileName,FileMode.Create);
-            TextWriter tw=new StreamWriter(fs);
-            xs.Serialize (tw,ofasterEntityCollection);
-            tw.Close ();
-            fs.Close ();     
+            using (FileStream fs=new FileStream(this.SystemOriginalSettingFileName,FileMode.Create))
+            using (TextWriter tw=new StreamWriter(fs))
+            {
+                xs.Serialize (tw,ofasterEntityCollection);
+            }
         }
 
         /// <summary>
@@ -195,9 +195,11 @@ namespace BrabeNia
         private FasterEntityCollection ReadFileRegistry()
         {
             XmlSerializer xs = new XmlSerializer(typeof(FasterEntityCollection));
-            FileStream fs = new FileStream(this.SystemOriginalSettingFileName, FileMode.Open);
-            FasterEntityCollection fasterEntityCollection = (FasterEntityCollection)xs.Deserialize(fs);
-            fs.Close();
+            FasterEntityCollection fasterEntityCollection;
+            using (FileStream fs = new FileStream(this.SystemOriginalSettingFileName, FileMode.Open))
+            {
+                fasterEntityCollection = (FasterEntityCollection)xs.Deserialize(fs);
+            }
 
             return fasterEntityCollection;
         }
