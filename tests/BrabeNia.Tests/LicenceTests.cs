@@ -26,6 +26,15 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
+        public void APasswordHashIsSaltedSoTheSamePasswordNeverHashesTheSame()
+        {
+            string first = RegistryHelper.EncryptPassWord("secret");
+
+            Assert.Equal(48, Convert.FromBase64String(first).Length);
+            Assert.NotEqual(first, RegistryHelper.EncryptPassWord("secret"));
+        }
+
+        [Fact]
         public void TheTrialRunsOnTheFirstStartAndExpiresAfterFifteenDays()
         {
             Assert.True(RegistryHelper.VerifyTrialPeriodHasNotExpired());

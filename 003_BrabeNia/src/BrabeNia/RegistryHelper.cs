@@ -55,21 +55,19 @@ namespace BrabeNia
             return Convert.ToBase64String(buffer);
         }
         /// <summary>
-        /// This function encrypts the given plaintext using md5 in the cript
-        /// service provider.
+        /// This function hashes the given plaintext with PBKDF2 (SHA-256) and a random salt.
         /// </summary>
         /// <param name="PlainText"> This is the plaintext value of the password
         /// entered by the user</param>
-        /// <returns>The encrypted value of the text</returns>
+        /// <returns>The 16-byte salt followed by the 32-byte hash, in base64</returns>
         public static string EncryptPassWord(string PlainText)
         {
-            MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
+            Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(PlainText, 16, 100000, HashAlgorithmName.SHA256);
 
-            //first perform an encryption
-            string str = RegistryHelper.Encrypt(PlainText);
-
-            byte[] buf = md5.ComputeHash(Convert.FromBase64String(str));
-            str = Convert.ToBase64String(buf);
+            byte[] buf = new byte[16 + 32];
+            pbkdf2.Salt.CopyTo(buf, 0);
+            pbkdf2.GetBytes(32).CopyTo(buf, 16);
+            string str = Convert.ToBase64String(buf);
 
             return str;
         }
