@@ -159,6 +159,7 @@ namespace BrabeNia
             // This flag suppresses the result report if the page still completes after the stop;
             // DocumentComplete clears it again.
             _userStoped = true;
+            this.timerTakeTime.Enabled = false;
 
             if (currentBrowserType == BrowserType.Internet)
                 ((WebBrowser)this.browserControl).Stop();
@@ -170,7 +171,7 @@ namespace BrabeNia
             this.browserStatus.Text = String.Empty;
             if (this.browserControl != null)
             {
-                this.Controls.Remove(this.browserControl);
+                this.panelBrowser.Controls.Remove(this.browserControl);
             }
             GC.Collect();
 
@@ -181,6 +182,9 @@ namespace BrabeNia
                 browser.WebBrowserShortcutsEnabled = false;
                 browser.ScriptErrorsSuppressed = false;
                 browser.IsWebBrowserContextMenuEnabled = false;
+                // The browser that this one replaces is released with its handlers.
+                if (this.browserControl != null)
+                    this.browserControl.Dispose();
                 this.browserControl = browser;
 
                 browser.StatusTextChanged += new EventHandler(ieBrowser_StatusTextChanged);
@@ -207,11 +211,11 @@ namespace BrabeNia
             stopProgress = new Random().Next(50, 95);
             deleteTemporaryFiles = false;
 
-            // Navigation runs on a worker thread, so starting the timer and resetting the bar is
-            // marshalled onto the UI thread through Invoke.
+            // Navigation runs on a worker thread, so starting the timer, resetting the bar, the stop
+            // button and the browser are marshalled onto the UI thread through Invoke.
             this.Invoke(new start(this.StartTime));
 
-            this.pictureStop.Enabled = true;
+            this.Invoke(new start(delegate { this.pictureStop.Enabled = true; }));
             // The clock starts once the timer is started and just before Navigate is issued, so a
             // page that completes at once is still timed from its own start.
             beginTime = DateTime.Now;
@@ -219,7 +223,7 @@ namespace BrabeNia
             BrabeNiaLogging.Log(String.Format("Site:{0},start time:{1}", this.txtAddress.Text, beginTime));
 
             if (currentBrowserType == BrowserType.Internet)
-                ((WebBrowser)this.browserControl).Navigate(this.txtAddress.Text);
+                this.Invoke(new start(delegate { ((WebBrowser)this.browserControl).Navigate(this.txtAddress.Text); }));
         }
 
         private void StartTime()
@@ -246,7 +250,9 @@ namespace BrabeNia
             BrabeNiaLogging.Log(currentBrowserType.ToString() + "web test start.");
 
             // This waiting form is closed by ClearCache, which Navigation calls on the worker
-            // thread.
+            // thread; one that an earlier start left open is closed first.
+            if (waiting != null)
+                waiting.Close();
             waiting = new formWaiting();
             waiting.Show(this);
 
@@ -305,10 +311,12 @@ namespace BrabeNia
             if (currentBrowserType == BrowserType.Internet)
             {
                 ClearIeCache.Clear();
-                ((WebBrowser)this.browserControl).Navigate(tempUrl);
+                this.Invoke(new start(delegate { ((WebBrowser)this.browserControl).Navigate(tempUrl); }));
             }
 
-            waiting.Close();
+            // Before any test (the clear cache button) no waiting form has been shown.
+            if (waiting != null)
+                this.Invoke(new start(waiting.Close));
 
             MessageBox.Show(Resources.cacheClearFinish);
         }

@@ -23,18 +23,5 @@ namespace BrabeNia
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "BrabeNia";
         }
-
-        protected override void WndProc(ref Message m)
-        {
-            // The speed test closes this window from its worker thread. Mono delivers that close
-            // later, and a message box that the worker shows meanwhile disables this window, which
-            // would make Mono ignore the close: it still closes.
-            const int WM_CLOSE = 0x0010;
-            if (m.Msg == WM_CLOSE && !this.Enabled)
-            {
-                this.Enabled = true;
-            }
-            base.WndProc(ref m);
-        }
     }
 }
