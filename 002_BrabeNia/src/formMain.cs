@@ -79,7 +79,9 @@ namespace BrabeNia
             setting.Boosted = false;
             setting.Save();
             _formStart.notifyMain.Text = Properties.Resources.notifyStatus2;
+            Icon oldIcon = _formStart.notifyMain.Icon;
             _formStart.notifyMain.Icon = new Icon(Application.StartupPath + @"\logo-gray.ico");
+            oldIcon.Dispose();
             action = ActionType.OriginalWindows;
             SetApplyOriginalButton(false);
 
@@ -99,7 +101,9 @@ namespace BrabeNia
             setting.Boosted = true;
             setting.Save();
             _formStart.notifyMain.Text = Properties.Resources.notifyStatus1;
+            Icon oldIcon = _formStart.notifyMain.Icon;
             _formStart.notifyMain.Icon = new Icon(Application.StartupPath + @"\logo-16.ico");
+            oldIcon.Dispose();
             action = ActionType.Boost;
             SetApplyOriginalButton(false);
 
@@ -145,11 +149,13 @@ namespace BrabeNia
                 {
                     formRestart formRestart = new formRestart(false);
                     formRestart.ShowDialog(this);
+                    formRestart.Dispose();
                 }
                 else
                 {
                     formRestart formRestart = new formRestart(true);
                     formRestart.ShowDialog(this);
+                    formRestart.Dispose();
                 }
             }
         }
@@ -265,15 +271,29 @@ namespace BrabeNia
         {
             formSpeedTestData fsData = new formSpeedTestData();
             fsData.ShowDialog(this);
+            fsData.Dispose();
         }
 
         private void toolStripMenuItemUpgrade_Click(object sender, EventArgs e)
         {
             WebClient client = new WebClient();
-            string downloadString = client.DownloadString("http://www.vendor.example/update.txt");
-            // Exact string comparison: any difference from the version text, including a trailing
-            // newline, is reported as a new version.
-            if (downloadString != version)
+            string downloadString;
+            try
+            {
+                downloadString = client.DownloadString("http://www.vendor.example/update.txt");
+            }
+            catch (WebException ex)
+            {
+                // Offline, or the server cannot be reached: the user is told, nothing is checked.
+                MessageBox.Show(ex.Message, "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            finally
+            {
+                client.Dispose();
+            }
+            // The version text is compared without the whitespace or newline around it.
+            if (downloadString.Trim() != version)
             {
                 if (MessageBox.Show(string.Format(Properties.Resources.updatedVersion, downloadString), "BrabeNia", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     System.Diagnostics.Process.Start("http://www.vendor.example/download.htm");
@@ -293,12 +313,14 @@ namespace BrabeNia
         {
             formSpeedTest formSpeedTest = new formSpeedTest(browserType);
             formSpeedTest.ShowDialog(this);
+            formSpeedTest.Dispose();
         }
 
         public void ShowDataSpeedTest()
         {
             formSpeedTestData formDataSpeedTest = new formSpeedTestData();
             formDataSpeedTest.ShowDialog(this);
+            formDataSpeedTest.Dispose();
         }
 
         public void ShowLicense(bool showTrial)
@@ -311,12 +333,14 @@ namespace BrabeNia
                 formEnterRegKey.btnTrial.Visible = false;
             }
             formEnterRegKey.ShowDialog(this);
+            formEnterRegKey.Dispose();
         }
 
         public void ShowAbout()
         {
             formAbout formAbout = new formAbout();
             formAbout.ShowDialog(this);
+            formAbout.Dispose();
         }
 
         private void SaveNetworkType(NetworkType network)

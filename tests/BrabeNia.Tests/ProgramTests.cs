@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -129,6 +131,33 @@ namespace BrabeNia.Tests
             Ui.Find<RadioButton>(main, "radioCable").Checked = true;
 
             Assert.Equal(NetworkType.Cable, new BrabeNiaSetting().NetType);
+            start.Close();
+        }
+
+        [Fact]
+        public void CheckForUpdatesWithTheServerOutOfReachSaysSo()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int closed = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", closed);
+            formStart start = Show(new formStart(true));
+            formMain main = Application.OpenForms.OfType<formMain>().Single();
+            ToolStripMenuItem upgrade = (ToolStripMenuItem)typeof(formMain).GetField("toolStripMenuItemUpgrade", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            bool told = false;
+            try
+            {
+                Ui.Answering(form => { if (Ui.IsMessageBox(form)) { told = true; form.Close(); } }, upgrade.PerformClick);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+
+            Assert.True(told);
+            Assert.True(main.Visible);
             start.Close();
         }
 
