@@ -96,9 +96,6 @@ namespace BrabeNia
 
         private void timerTakeTime_Tick(object sender, EventArgs e)
         {
-            DateTime t2 = DateTime.Now;
-            TimeSpan ts = t2 - beginTime;
-           
             if (this.progressBarTest.Value < this.stopProgress)
             {
                 this.progressBarTest.Value += 1;
@@ -201,7 +198,7 @@ namespace BrabeNia
         {
             // The user is told first, then the cache is cleared, and only then does the timed
             // navigation begin.
-            DialogResult dr = MessageBox.Show(Resources.willClearCache, "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(Resources.willClearCache, "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             ClearCache();
 
@@ -276,7 +273,7 @@ namespace BrabeNia
             // page is pending and not after the user pressed stop.
             if (!deleteTemporaryFiles && !_userStoped)
             {
-                DialogResult dr = MessageBox.Show(String.Format(Resources.TestTakeTime, ts.TotalSeconds.ToString()), "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(String.Format(Resources.TestTakeTime, ts.TotalSeconds.ToString()), "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 BrabeNiaSetting setting = new BrabeNiaSetting();
 
