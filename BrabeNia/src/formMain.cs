@@ -178,7 +178,7 @@ namespace BrabeNia
             }
         }
 
-        #region Rdaio Buttons Methods
+        #region Radio Buttons Methods
         /// <summary>
         /// These handlers run on both check and uncheck and do not read Checked, so one switch
         /// calls SaveNetworkType for the old and the new type; the stored type is whichever call
@@ -223,7 +223,7 @@ namespace BrabeNia
         {
             SaveNetworkType(NetworkType.Wifi);
         }
-        #endregion Rdaio Buttons Methods
+        #endregion Radio Buttons Methods
 
         private void licenseBrabeNiaToolStripMenuItem_Click(object sender, EventArgs e)
         {

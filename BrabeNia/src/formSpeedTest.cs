@@ -17,7 +17,7 @@ namespace BrabeNia
         private int stopProgress;
         private bool deleteTemporaryFiles;
         private bool _boosted;
-        private bool _userStoped;
+        private bool _userStopped;
         private formWaiting waiting;
     
         delegate void start();
@@ -155,7 +155,7 @@ namespace BrabeNia
         {
             // This flag suppresses the result report if the page still completes after the stop;
             // DocumentComplete clears it again.
-            _userStoped = true;
+            _userStopped = true;
             this.timerTakeTime.Enabled = false;
 
             if (currentBrowserType == BrowserType.Internet)
@@ -271,7 +271,7 @@ namespace BrabeNia
 
             // Results are reported only for a real test load, not while the cache-clearing blank
             // page is pending and not after the user pressed stop.
-            if (!deleteTemporaryFiles && !_userStoped)
+            if (!deleteTemporaryFiles && !_userStopped)
             {
                 MessageBox.Show(String.Format(Resources.TestTakeTime, ts.TotalSeconds.ToString()), "BrabeNia", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -295,7 +295,7 @@ namespace BrabeNia
             // Both flags are cleared here so the next run starts from a clean state whether or not
             // a result was shown.
             deleteTemporaryFiles = false;
-            _userStoped = false;
+            _userStopped = false;
         }
 
         private void ClearCache()
@@ -320,7 +320,7 @@ namespace BrabeNia
 
         private void DeleteFiles(string path)
         {
-            string[] strDerPaths = Directory.GetDirectories(path, "*.*", SearchOption.AllDirectories);
+            string[] strDirPaths = Directory.GetDirectories(path, "*.*", SearchOption.AllDirectories);
 
             string[] strPaths = Directory.GetFiles(path, "*.*", SearchOption.AllDirectories);
 
@@ -339,14 +339,14 @@ namespace BrabeNia
                 }
             }
 
-            foreach (string strDerPath in strDerPaths)
+            foreach (string strDirPath in strDirPaths)
             {
                 try
                 {
                     // Exists is checked because the recursive delete of a parent has already
                     // removed the subfolders that are still listed after it.
-                    if (Directory.Exists(strDerPath) && strDerPath != path)
-                        Directory.Delete(strDerPath, true);
+                    if (Directory.Exists(strDirPath) && strDirPath != path)
+                        Directory.Delete(strDirPath, true);
                 }
                 catch
                 {
