@@ -85,7 +85,7 @@ namespace BrabeNia
             {
                 // Each header and each row ends with a trailing tab, e.g.
                 // "Site\tBoosted\tSpeed\tStartTime\t".
-                dataString = dataString + speedTable.Columns[i].ColumnName.ToString() + Convert.ToChar(9);
+                dataString = dataString + speedTable.Columns[i].ColumnName + Convert.ToChar(9);
             }
             objStreamWriter.WriteLine(dataString);
             dataString = "";
